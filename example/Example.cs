@@ -3,6 +3,7 @@ using UnityEngine;
 using System;
 
 public class Example {
+
 	public static void Main(string[] args)
 	{
 		Application.absoluteURL = args[0];
